@@ -3,23 +3,6 @@ namespace CyviTec.NUnitTfs.PublishTestResultsBuildService2V1 {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.microsoft.com/TeamFoundation/2005/06/TestTools/ResultsPublishingSer" +
-        "vice/03")]
-    public class BuildNameFromBuildUriResponseBody {
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-        public string BuildNameFromBuildUriResult;
-        
-        public BuildNameFromBuildUriResponseBody() {
-        }
-        
-        public BuildNameFromBuildUriResponseBody(string BuildNameFromBuildUriResult) {
-            this.BuildNameFromBuildUriResult = BuildNameFromBuildUriResult;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class Service2SoapClient : System.ServiceModel.ClientBase<Service2Soap>, Service2Soap {
         
         public Service2SoapClient() {

@@ -9,31 +9,6 @@ using System.Xml.Serialization;
 
 namespace CyviTec.NUnitTfs.Tfs2008.PublishTestResultsBuildService2V1
 {
-	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
-	[ServiceContract(ConfigurationName="PublishTestResultsBuildService2V1.LinkingService")]
-	public interface LinkingService
-	{
-		[OperationContract(Action="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/GetArtifact" +
-			"s", ReplyAction="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/Linking" +
-			"Service/GetArtifactsResponse")]
-		GetArtifactsResponse GetArtifacts(GetArtifactsRequest request);
-		
-		[OperationContract(Action="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/GetRefer" +
-			"encingArtifacts", ReplyAction="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/Linking" +
-			"Service/GetReferencingArtifactsResponse")]
-		GetReferencingArtifactsResponse GetReferencingArtifacts(GetReferencingArtifactsRequest request);
-		
-		[OperationContract(Action="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/GetRefer" +
-			"encingArtifactsWithFilter", ReplyAction="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/Linking" +
-			"Service/GetReferencingArtifactsWithFilterResponse")]
-		GetReferencingArtifactsWithFilterResponse GetReferencingArtifactsWithFilter(GetReferencingArtifactsWithFilterRequest request);
-		
-		[OperationContract(Action="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/GetResul" +
-			"tArtifactsForRun", ReplyAction="http://schemas.microsoft.com/TeamFoundation/2005/06/Services/Linking/03/Linking" +
-			"Service/GetResultArtifactsForRunResponse")]
-		GetResultArtifactsForRunResponse GetResultArtifactsForRun(GetResultArtifactsForRunRequest request);
-	}
-	
 	[DebuggerStepThrough()]
 	[GeneratedCode("System.ServiceModel", "4.0.0.0")]
 	[MessageContract(IsWrapped=false)]
