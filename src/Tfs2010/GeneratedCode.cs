@@ -31,7 +31,7 @@ namespace CyviTec.NUnitTfs.Tfs2010 {
         Error = 10,
     }
 
-    public enum PostProcessState: int {
+    public enum TestRunPostProcessState: int {
         
         Unspecified = 0,
         

@@ -48,7 +48,7 @@ namespace CyviTec.NUnitTfs.Tfs2010
                 // in one batch update.
                 map.TestCaseResult.State = (byte)TestResultState.Completed;
                 // Outcome text from the file is matched exactly, case included, against the
-                // Outcome names; any other value is stored as TestOutcome.None instead of
+                // Outcome names; any other value is stored as Outcome.None instead of
                 // throwing.
                 if (Enum.IsDefined(typeof(Outcome), map.UnitTestResultElement.Attribute("outcome").Value))
                 {
@@ -57,7 +57,7 @@ namespace CyviTec.NUnitTfs.Tfs2010
                 }
                 else
                 {
-                    map.TestCaseResult.Outcome = (byte)TestOutcome.None;
+                    map.TestCaseResult.Outcome = (byte)Outcome.None;
                 }
 
                 map.TestCaseResult.LastUpdatedBy = userId;
