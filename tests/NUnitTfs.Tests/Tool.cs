@@ -69,6 +69,7 @@ namespace CyviTec.NUnitTfs.Tests
         {
             var tool = new Tool("NUnitTfs", workingDirectory, args);
             Assert(tool.process.WaitForExit(60000), "NUnitTfs did not end");
+            // Only the wait without a timeout also waits for the last lines of output.
             tool.process.WaitForExit();
             return tool;
         }
