@@ -69,7 +69,7 @@ namespace CyviTec.NUnitTfs
             else
             {
                 // The fallback stylesheet is an embedded resource named relative to the runtime
-                // type's namespace, so a subclass in another namespace would not find it.
+                // type's namespace: each publisher's folder (Tfs2008, Tfs2010) embeds its own.
                 using (Stream xslStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(this.GetType(), "NUnitToMSTest.xslt"))
                 {
                     using (XmlReader xslReader = XmlReader.Create(xslStream))
