@@ -28,7 +28,6 @@ namespace TfsStandIn
         private static readonly Dictionary<int, Guid> TmiRunIds = new Dictionary<int, Guid>();
         private static readonly Dictionary<string, XElement> Results = new Dictionary<string, XElement>();
         private static readonly Dictionary<int, string> Attachments = new Dictionary<int, string>();
-        private static readonly Dictionary<int, byte[]> Files = new Dictionary<int, byte[]>();
         private static readonly HashSet<Guid> Published2008 = new HashSet<Guid>();
         private static readonly string RunsDirectory = Path.Combine(Path.GetTempPath(), "TfsStandIn-" + Guid.NewGuid().ToString("N"));
         private static readonly Dictionary<string, Func<XElement, object[]>> Operations = new Dictionary<string, Func<XElement, object[]>>
@@ -291,11 +290,11 @@ namespace TfsStandIn
                 throw new InvalidOperationException(string.Format("Attachment {0} was not handed out for {1}.", attachmentId, fileName));
             }
 
-            Files[attachmentId] = bytesAsText.GetBytes(fields["file"]);
+            byte[] file = bytesAsText.GetBytes(fields["file"]);
             Console.WriteLine(
                 "Upload: {0} ({1} bytes) as attachment {2} of run {3}, result {4}, team project {5}",
                 fileName,
-                Files[attachmentId].Length,
+                file.Length,
                 attachmentId,
                 fields["testRunId"],
                 fields["testResultId"],
